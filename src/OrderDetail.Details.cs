@@ -4,10 +4,8 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Details.Framework;
     using Microsoft.LightSwitch.Details.Framework.Base;
-    using Microsoft.LightSwitch.Details.Framework.Implementation;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Base;
-    using Microsoft.LightSwitch.Framework.Implementation;
     using Microsoft.LightSwitch.Internal;
 
     /// <summary>

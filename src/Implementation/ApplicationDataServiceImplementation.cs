@@ -3,18 +3,11 @@ namespace LightSwitchApplication.Implementation
     using System.Linq;
     using System;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Reflection;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Server;
-    using Microsoft.LightSwitch.Details;
     using Microsoft.LightSwitch.Details.Framework;
-    using Microsoft.LightSwitch.Details.Server;
-    using Microsoft.LightSwitch.Threading;
-    using Microsoft.LightSwitch.Security.Server;
-    using Microsoft.LightSwitch.Server.Internal;
-    using Microsoft.LightSwitch.Server.Data;
     using Microsoft.LightSwitch.ServerGenerated.Implementation;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -7,12 +7,12 @@ namespace LightSwitchApplication.Implementation {
     /// This is an Entity Framework entity that also implements the LightSwitch entity contract.
     /// Entity Framework tracks it, while the LightSwitch host sees its changes.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="Order")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="Order")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Order : global::System.Data.Objects.DataClasses.EntityObject, global::LightSwitchApplication.Order.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation {
+    public class Order : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject, global::LightSwitchApplication.Order.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation {
         
         #region Host
         
@@ -114,7 +114,7 @@ namespace LightSwitchApplication.Implementation {
         #endregion
         #region Scalar Properties
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id {
             get {
@@ -132,13 +132,13 @@ namespace LightSwitchApplication.Implementation {
             }
         }
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] RowVersion {
             get {
                 // GetValidValue returns a copy of the array, so changing the returned bytes cannot
                 // alter the stored concurrency token.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_RowVersion);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_RowVersion);
             }
             set {
                 // ReportPropertyChanging must come before the field write and
@@ -150,7 +150,7 @@ namespace LightSwitchApplication.Implementation {
             }
         }
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime OrderDate {
             get {
@@ -163,7 +163,7 @@ namespace LightSwitchApplication.Implementation {
             }
         }
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OrderStatus {
             get {
@@ -176,7 +176,7 @@ namespace LightSwitchApplication.Implementation {
             }
         }
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Order_Customer {
             get {
@@ -195,7 +195,7 @@ namespace LightSwitchApplication.Implementation {
         #endregion
         #region Navigation Properties
 
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "Order_Customer", "Customer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "Order_Customer", "Customer")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -203,41 +203,41 @@ namespace LightSwitchApplication.Implementation {
             get {
                 // Value is null when no customer is loaded or attached. Reading it does not load
                 // from the database by itself.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Customer>("LightSwitchApplication.Order_Customer", "Customer").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Customer>("LightSwitchApplication.Order_Customer", "Customer").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Customer>("LightSwitchApplication.Order_Customer", "Customer").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Customer>("LightSwitchApplication.Order_Customer", "Customer").Value = value;
             }
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.Customer> CustomerReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.Customer> CustomerReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Customer>("LightSwitchApplication.Order_Customer", "Customer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Customer>("LightSwitchApplication.Order_Customer", "Customer");
             }
             set {
                 // A null assignment is ignored, leaving the existing reference in place. This lets
                 // a deserializer that sends null leave the relationship untouched.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.Customer>("LightSwitchApplication.Order_Customer", "Customer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.Customer>("LightSwitchApplication.Order_Customer", "Customer", value);
                 }
             }
         }
         
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "Order_OrderDetail", "OrderDetail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "Order_OrderDetail", "OrderDetail")]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::LightSwitchApplication.Implementation.OrderDetail> OrderDetails {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LightSwitchApplication.Implementation.OrderDetail> OrderDetails {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LightSwitchApplication.Implementation.OrderDetail>("LightSwitchApplication.Order_OrderDetail", "OrderDetail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LightSwitchApplication.Implementation.OrderDetail>("LightSwitchApplication.Order_OrderDetail", "OrderDetail");
             }
             set {
                 // A null assignment is ignored here as well. A non-null collection is attached
                 // only if this entity does not already hold one for the relationship.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LightSwitchApplication.Implementation.OrderDetail>("LightSwitchApplication.Order_OrderDetail", "OrderDetail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LightSwitchApplication.Implementation.OrderDetail>("LightSwitchApplication.Order_OrderDetail", "OrderDetail", value);
                 }
             }
         }

@@ -11,11 +11,11 @@ namespace LightSwitchApplication.Implementation
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="This is auto-generated code.")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="OrderDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="OrderDetail")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Serializable()]
-    public class OrderDetail : global::System.Data.Objects.DataClasses.EntityObject, LightSwitchApplication.OrderDetail.DetailsClass.IImplementation
+    public class OrderDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject, LightSwitchApplication.OrderDetail.DetailsClass.IImplementation
     {
         /// <summary>
         /// LightSwitch-facing view of the product link. The getter returns the Entity Framework
@@ -67,7 +67,7 @@ namespace LightSwitchApplication.Implementation
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Id
         {
             get
@@ -99,12 +99,12 @@ namespace LightSwitchApplication.Implementation
         /// be assigned, as CreateOrderDetail does, before anything relies on it.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public byte[] RowVersion
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._RowVersion);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._RowVersion);
             }
             set
             {
@@ -120,7 +120,7 @@ namespace LightSwitchApplication.Implementation
         /// No range is enforced here. Zero and negative quantities are stored as given.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int OrderQuantity
         {
             get
@@ -141,7 +141,7 @@ namespace LightSwitchApplication.Implementation
         /// property. Both describe the same association.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int OrderDetail_Product
         {
             get
@@ -163,7 +163,7 @@ namespace LightSwitchApplication.Implementation
         private int _OrderDetail_Product = default(int);
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int Order_OrderDetail
         {
             get
@@ -188,7 +188,7 @@ namespace LightSwitchApplication.Implementation
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "OrderDetail_Product", "Product")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "OrderDetail_Product", "Product")]
         public global::LightSwitchApplication.Implementation.Product Product
         {
             // XmlIgnore and SoapIgnore keep XML serializers off the navigation property, while
@@ -200,13 +200,13 @@ namespace LightSwitchApplication.Implementation
                 // The relationship name and role strings must match the association in the model
                 // and the EdmRelationshipNavigationPropertyAttribute. A mismatch fails only at run
                 // time. Value is null when no product is attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Product>("LightSwitchApplication.OrderDetail_Product", "Product").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Product>("LightSwitchApplication.OrderDetail_Product", "Product").Value;
             }
             // Goes through the relationship manager, so Entity Framework tracks the change as a
             // relationship change.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Product>("LightSwitchApplication.OrderDetail_Product", "Product").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Product>("LightSwitchApplication.OrderDetail_Product", "Product").Value = value;
             }
         }
         
@@ -215,13 +215,13 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.Product> ProductReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.Product> ProductReference
         {
             // Exposes the EntityReference itself, which carries the loading state of the link.
             // Browsable(false) hides it from designers.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Product>("LightSwitchApplication.OrderDetail_Product", "Product");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Product>("LightSwitchApplication.OrderDetail_Product", "Product");
             }
             set
             {
@@ -230,7 +230,7 @@ namespace LightSwitchApplication.Implementation
                 // reference is rejoined to this entity.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.Product>("LightSwitchApplication.OrderDetail_Product", "Product", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.Product>("LightSwitchApplication.OrderDetail_Product", "Product", value);
                 }
             }
         }
@@ -241,16 +241,16 @@ namespace LightSwitchApplication.Implementation
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "Order_OrderDetail", "Order")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "Order_OrderDetail", "Order")]
         public global::LightSwitchApplication.Implementation.Order Order
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.Order_OrderDetail", "Order").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.Order_OrderDetail", "Order").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.Order_OrderDetail", "Order").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.Order_OrderDetail", "Order").Value = value;
             }
         }
         
@@ -259,18 +259,18 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.Order> OrderReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.Order> OrderReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.Order_OrderDetail", "Order");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.Order_OrderDetail", "Order");
             }
             set
             {
                 // Same null guard as ProductReference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.Order_OrderDetail", "Order", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.Order>("LightSwitchApplication.Order_OrderDetail", "Order", value);
                 }
             }
         }
