@@ -61,6 +61,27 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
     }
 
+    /// <summary>
+    /// An entry for a value kept on the entity's twin: its read-only rule, its getter and setter on the
+    /// twin, and its changed hook.
+    /// </summary>
+    public abstract class ValueEntry<TEntity, TDetails, TValue, TData> : DetailsEntry<TDetails, TData> where TData : class
+    {
+        internal readonly Func<TEntity, bool> computeIsReadOnly;
+        internal readonly Func<TDetails, TValue> getImplementationValue;
+        internal readonly Action<TDetails, TValue> setImplementationValue;
+        internal readonly Action<TEntity> onValueChanged;
+
+        internal ValueEntry(string name, DetailsStub<TDetails, TData> stub, Func<TEntity, bool> computeIsReadOnly, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
+            : base(name, stub)
+        {
+            this.computeIsReadOnly = computeIsReadOnly;
+            this.getImplementationValue = getImplementationValue;
+            this.setImplementationValue = setImplementationValue;
+            this.onValueChanged = onValueChanged;
+        }
+    }
+
     /// <summary>A set of the properties or methods of one details object.</summary>
     public abstract class DetailsItemSet
     {
@@ -155,16 +176,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public static void SetValue<TValue>(TEntity entity, EntityStorageProperty<TEntity, TDetails, TValue>.Entry entry, TValue value)
         {
-            CheckWritable(entity, entry.Name, entry.computeIsReadOnly);
-            entry.setImplementationValue(entity.Details, value);
-            entry.onValueChanged(entity);
+            Write(entity, entry, value);
         }
 
         public static void SetValue<TValue>(TEntity entity, EntityReferenceProperty<TEntity, TDetails, TValue>.Entry entry, TValue value)
         {
-            CheckWritable(entity, entry.Name, entry.computeIsReadOnly);
-            entry.setImplementationValue(entity.Details, value);
-            entry.onValueChanged(entity);
+            Write(entity, entry, value);
         }
 
         /// <summary>A query over the related rows, run through the rules of the related set.</summary>
@@ -208,12 +225,15 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             this.EntitySet.service.ObjectContext.DeleteObject(this.implementation);
         }
 
-        private static void CheckWritable(TEntity entity, string name, Func<TEntity, bool> computeIsReadOnly)
+        /// <summary>Asks the read-only rule, sets the value on the twin, then runs the changed hook.</summary>
+        private static void Write<TValue, TData>(TEntity entity, ValueEntry<TEntity, TDetails, TValue, TData> entry, TValue value) where TData : class
         {
-            if (computeIsReadOnly(entity))
+            if (entry.computeIsReadOnly(entity))
             {
-                throw new InvalidOperationException(name + " is read-only.");
+                throw new InvalidOperationException(entry.Name + " is read-only.");
             }
+            entry.setImplementationValue(entity.Details, value);
+            entry.onValueChanged(entity);
         }
 
         /// <summary>How the entity type is created; registering it lets its sets make entities.</summary>
@@ -280,9 +300,10 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             where TValueDetails : EntityDetails<TValue, TValueDetails>, new()
         {
             IEntityImplementation related = entry.getCoreImplementationValue((TDetails)this);
-            if (related == null && this.IsStored && !this.RelatedEnd(entry.Name).IsLoaded)
+            IRelatedEnd end = related == null && this.IsStored ? this.RelatedEnd(entry.Name) : null;
+            if (end != null && !end.IsLoaded)
             {
-                this.RelatedEnd(entry.Name).Load();
+                end.Load();
                 related = entry.getCoreImplementationValue((TDetails)this);
             }
             return related == null ? null : this.RelatedSet<TValue>().Wrap(related);
@@ -481,20 +502,11 @@ namespace Microsoft.LightSwitch.Details.Framework
         {
         }
 
-        public sealed class Entry : DetailsEntry<TDetails, Data>
+        public sealed class Entry : ValueEntry<TEntity, TDetails, TValue, Data>
         {
-            internal readonly Func<TEntity, bool> computeIsReadOnly;
-            internal readonly Func<TDetails, TValue> getImplementationValue;
-            internal readonly Action<TDetails, TValue> setImplementationValue;
-            internal readonly Action<TEntity> onValueChanged;
-
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
-                : base(name, stub)
+                : base(name, stub, computeIsReadOnly, getImplementationValue, setImplementationValue, onValueChanged)
             {
-                this.computeIsReadOnly = computeIsReadOnly;
-                this.getImplementationValue = getImplementationValue;
-                this.setImplementationValue = setImplementationValue;
-                this.onValueChanged = onValueChanged;
             }
 
             internal override Data CreateData(TDetails details)
@@ -515,22 +527,14 @@ namespace Microsoft.LightSwitch.Details.Framework
         {
         }
 
-        public sealed class Entry : DetailsEntry<TDetails, Data>
+        public sealed class Entry : ValueEntry<TEntity, TDetails, TValue, Data>
         {
-            internal readonly Func<TEntity, bool> computeIsReadOnly;
             internal readonly Func<TDetails, IEntityImplementation> getCoreImplementationValue;
-            internal readonly Func<TDetails, TValue> getImplementationValue;
-            internal readonly Action<TDetails, TValue> setImplementationValue;
-            internal readonly Action<TEntity> onValueChanged;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, IEntityImplementation> getCoreImplementationValue, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TDetails> refresh, Action<TEntity> onValueChanged)
-                : base(name, stub)
+                : base(name, stub, computeIsReadOnly, getImplementationValue, setImplementationValue, onValueChanged)
             {
-                this.computeIsReadOnly = computeIsReadOnly;
                 this.getCoreImplementationValue = getCoreImplementationValue;
-                this.getImplementationValue = getImplementationValue;
-                this.setImplementationValue = setImplementationValue;
-                this.onValueChanged = onValueChanged;
             }
 
             internal override Data CreateData(TDetails details)

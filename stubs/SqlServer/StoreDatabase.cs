@@ -279,6 +279,11 @@ namespace SqlServer
                 return new Dictionary<string, object>(variables) { [name] = value };
             }
 
+            private static string TableName(EntitySet entitySet)
+            {
+                return entitySet.Schema + "." + (entitySet.Table ?? entitySet.Name);
+            }
+
             private static bool IsRowVersion(EdmProperty column)
             {
                 return column.TypeUsage.EdmType.Name == "rowversion";
@@ -302,7 +307,7 @@ namespace SqlServer
 
             private List<Dictionary<string, object>> Table(EntitySet entitySet)
             {
-                string name = entitySet.Schema + "." + (entitySet.Table ?? entitySet.Name);
+                string name = TableName(entitySet);
                 if (!this.database.tables.TryGetValue(name, out List<Dictionary<string, object>> table))
                 {
                     this.database.tables.Add(name, table = new List<Dictionary<string, object>>());
@@ -312,7 +317,7 @@ namespace SqlServer
 
             private object NextIdentity(EntitySet entitySet, EdmProperty column)
             {
-                string name = entitySet.Schema + "." + (entitySet.Table ?? entitySet.Name);
+                string name = TableName(entitySet);
                 this.database.identities.TryGetValue(name, out int last);
                 this.database.identities[name] = last + 1;
                 return Convert.ChangeType(last + 1, ((PrimitiveType)column.TypeUsage.EdmType).ClrEquivalentType);
