@@ -46,10 +46,10 @@ namespace LightSwitchApplication.Implementation
 
         protected override LightSwitchApplication.Implementation.ApplicationData CreateObjectContext()
         {
-            string embeddedProviderName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-            return new LightSwitchApplication.Implementation.ApplicationData(this.GetEntityConnectionString("_IntrinsicData", (("res://" + embeddedProviderName) 
-                                + (("/ApplicationData.csdl|res://" + embeddedProviderName) 
-                                + (("/ApplicationData.ssdl|res://" + embeddedProviderName) + "/ApplicationData.msl"))), "System.Data.SqlClient", true));
+            string assemblyName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
+            return new LightSwitchApplication.Implementation.ApplicationData(this.GetEntityConnectionString("_IntrinsicData", (("res://" + assemblyName) 
+                                + (("/ApplicationData.csdl|res://" + assemblyName) 
+                                + (("/ApplicationData.ssdl|res://" + assemblyName) + "/ApplicationData.msl"))), "System.Data.SqlClient", true));
         }
 
         /// <summary>
