@@ -128,8 +128,8 @@ namespace LightSwitchApplication
             private Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, Product>.Data _Products_SingleOrDefault;
             static DetailsClass()
             {
-                var dummy0 = ApplicationData.DetailsClass.MethodSetProperties.Customers_Single;
-                var dummy1 = ApplicationData.DetailsClass.PropertySetProperties.Customers;
+                var customersSingleEntry = ApplicationData.DetailsClass.MethodSetProperties.Customers_Single;
+                var customersEntry = ApplicationData.DetailsClass.PropertySetProperties.Customers;
             }
             public DetailsClass()
             {

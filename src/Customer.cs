@@ -205,7 +205,7 @@ namespace LightSwitchApplication
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, LightSwitchApplication.Customer.DetailsClass, int>.Entry _tempPropertyStorage = LightSwitchApplication.Customer.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Customer, LightSwitchApplication.Customer.DetailsClass, int>.Entry idEntry = LightSwitchApplication.Customer.DetailsClass.PropertySetProperties.Id;
             }
 
             /// <summary>

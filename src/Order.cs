@@ -199,7 +199,7 @@ namespace LightSwitchApplication
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.3.0.0")]
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Order, LightSwitchApplication.Order.DetailsClass, int>.Entry _tempPropertyStorage = LightSwitchApplication.Order.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Order, LightSwitchApplication.Order.DetailsClass, int>.Entry idEntry = LightSwitchApplication.Order.DetailsClass.PropertySetProperties.Id;
             }
 
             /// <summary>

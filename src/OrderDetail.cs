@@ -219,7 +219,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var initializeEntry = PropertySetProperties.Id;
+                var idEntry = PropertySetProperties.Id;
             }
 
             /// <summary>
@@ -628,7 +628,7 @@ namespace LightSwitchApplication
             }
 #endregion
             /// <summary>
-            /// Describes the implementation entity (i.e. a LightSwitchDataService.OrderDetail)
+            /// Describes the implementation entity (i.e. a LightSwitchApplication.Implementation.OrderDetail)
             /// </summary>
             public interface IImplementation : IEntityImplementation
             {
