@@ -3,7 +3,6 @@ namespace LightSwitchApplication.Implementation
     using System;
     using System.Collections.Generic;
     using Microsoft.LightSwitch;
-    using LS = Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Base;
     using Microsoft.LightSwitch.Internal;
 

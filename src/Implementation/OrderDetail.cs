@@ -154,7 +154,7 @@ namespace LightSwitchApplication.Implementation
                 this._OrderDetail_Product = value;
                 this.ReportPropertyChanged("OrderDetail_Product");
                 // Runs after ReportPropertyChanged, so listeners told that Product changed already
-                // see the new key. Setting this to 7 on a hosted entity raises
+                // see the new key. Setting this on a hosted entity raises
                 // "OrderDetail_Product" on the host first, through OnPropertyChanged, and then
                 // "Product".
                 this.OnOrderDetail_ProductChanged();
