@@ -47,6 +47,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ASaveWithANullNameFailsAndSavesNoneOfItsRows()
+        {
+            ApplicationData data = Host.Service();
+            Customer valid = data.Customers.AddNew();
+            valid.CustomerName = "Saved with a nameless one";
+            Customer nameless = data.Customers.AddNew();
+
+            Assert.Throws<UpdateException>(() => data.SaveChanges());
+
+            Assert.DoesNotContain(Host.Service().Customers, c => c.CustomerName == valid.CustomerName);
+        }
+
+        [Fact]
         public void EachSetReadsBackAndLooksUpItsRowsById()
         {
             ApplicationData data = Host.Service();
